@@ -1,0 +1,7 @@
+namespace HibernatingRhinos.Profiler.Client.Model {
+    /// <summary>
+    /// A warning or suggestion raised on a statement.
+    /// </summary>
+    public class StatementAlert {
+    }
+}
